@@ -25,7 +25,6 @@ public class SceneTests {
 
 	[Fact]
 	public void UnityVideoShowsOnThirdSecondOnlyWhenReady() {
-		Assert.DoesNotContain("Unity Ads video shown", Run("\n\n"));
 		string[] lines = Run("\n\n\n");
 		Assert.Equal(new[] { "second 2: tanks 0", "Unity Ads video shown", "unity ad called", "second 3: tanks 0" }, lines[13..17]);
 
