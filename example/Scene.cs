@@ -28,7 +28,6 @@ public static class Scene {
 		// A true flag holds a step back until the tank before it is cleared.
 		sequencer.tankActive = new bool[] { false, true, true, true, true };
 
-		// Admanager's InitializADS must run before the other ads components use it.
 		ads.SendMessage("Start");
 		tanks.SendMessage("Start");
 

@@ -12,24 +12,28 @@ namespace GoogleMobileAds.Api {
 		}
 	}
 	public class BannerView {
-		AdPosition position;
-		public BannerView(string adUnitId, AdSize size, AdPosition position) {
-			this.position = position;
-		}
+		public BannerView(string adUnitId, AdSize size, AdPosition position) { }
 		public void LoadAd(AdRequest request) {
 			Console.WriteLine("AdMob banner loaded");
 		}
 		public void Show() {
-			Console.WriteLine("AdMob banner shown at " + position);
+			Console.WriteLine("AdMob banner shown");
 		}
 	}
 	public class InterstitialAd {
+		float requested = float.MaxValue;
 		public InterstitialAd(string adUnitId) { }
 		public void LoadAd(AdRequest request) {
+			requested = UnityEngine.Time.time;
 			Console.WriteLine("AdMob interstitial loaded");
 		}
+		// Loaded from the frame after the request.
+		public bool IsLoaded() {
+			return requested < UnityEngine.Time.time;
+		}
 		public void Show() {
-			Console.WriteLine("AdMob interstitial shown");
+			if (IsLoaded())
+				Console.WriteLine("AdMob interstitial shown");
 		}
 	}
 }

@@ -32,7 +32,8 @@ namespace UnityEngine {
 		// Calls the method of that name, public or not, on each component that has one.
 		public void SendMessage(string methodName) {
 			foreach (Component component in components)
-				component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
+				if (component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null) is IEnumerator routine)
+					((MonoBehaviour)component).StartCoroutine(routine);
 		}
 	}
 	public class MonoBehaviour : Component {

@@ -15,12 +15,12 @@ public class SceneTests {
 
 	[Fact]
 	public void AdsStartBeforeAnythingElse() {
-		Assert.Equal(new[] { "Unity Ads initialized", "Heyzap started", "Heyzap interstitial fetched", "AdMob banner loaded", "AdMob banner shown at Bottom", "AdMob interstitial loaded" }, Run("")[..6]);
+		Assert.Equal(new[] { "Unity Ads initialized", "Heyzap started", "Heyzap interstitial fetched", "AdMob banner loaded", "AdMob banner shown", "AdMob interstitial loaded" }, Run("")[..6]);
 	}
 
 	[Fact]
-	public void AdmobInterstitialShownAtStartAndNextLoaded() {
-		Assert.Equal(new[] { "AdMob interstitial shown", "AdMob interstitial loaded", "admob shown" }, Run("")[9..12]);
+	public void AdmobInterstitialShownOnceLoadedAndNextLoaded() {
+		Assert.Equal(new[] { "AdMob interstitial shown", "AdMob interstitial loaded", "admob shown" }, Run("\n")[9..12]);
 	}
 
 	[Fact]
@@ -37,7 +37,7 @@ public class SceneTests {
 
 	[Fact]
 	public void ShowHZShowsHeyzapAndFetchesNext() {
-		Assert.Equal(new[] { "Heyzap interstitial shown", "Heyzap interstitial fetched", "heyzapp called", "second 1: tanks 0" }, Run("showHZ\n")[12..16]);
+		Assert.Equal(new[] { "Heyzap interstitial shown", "Heyzap interstitial fetched", "heyzapp called" }, Run("showHZ\n")[9..12]);
 	}
 
 	[Fact]

@@ -4,7 +4,7 @@ using GoogleMobileAds.Api;
 public class Admanager : MonoBehaviour {
 
 	static BannerView bannerView;
-	static InterstitialAd interstitial;
+	public static InterstitialAd interstitial;
 	void Start () {
 		// Must run first: ShowBanner uses the static bannerView assigned here, which is null until
 		// then.

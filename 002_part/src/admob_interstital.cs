@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 
 //    Calling AdmobFull interstitial function
@@ -5,8 +6,9 @@ using UnityEngine;
 public class admob_interstital : MonoBehaviour {
 
 	// Use this for initialization
-	void Start () {
-		// Start runs once per component, so the ad appears as soon as the scene loads.
+	IEnumerator Start () {
+		// Waits a frame for the ad manager's Start, then until the interstitial has loaded.
+		do yield return null; while (!Admanager.interstitial.IsLoaded ());
 		Admanager.ShowAdmobFull();
 		Debug.Log("admob shown");
 	}
