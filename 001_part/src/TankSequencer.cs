@@ -16,7 +16,7 @@ public class TankSequencer : UnityEngine.MonoBehaviour
     {
         // Checked every frame; a true flag marks this step handled so the next tank is enabled
         // only once. Colliders on inactive objects are not counted.
-        if(((System.Array)tankArray[0].GetComponentsInChildren(typeof(UnityEngine.MeshCollider))).Length==0&&!  tankActive[0])
+        if(tankArray[0].GetComponentsInChildren(typeof(UnityEngine.MeshCollider)).Length==0 && !tankActive[0])
         {
             tankArray[1].SetActive(true);
             tankActive[0] = true;
@@ -25,21 +25,21 @@ public class TankSequencer : UnityEngine.MonoBehaviour
             UnityEngine.MonoBehaviour.print(tankActive[1]);
         }
 
-        if(((System.Array)tankArray[1].GetComponentsInChildren(typeof(UnityEngine.MeshCollider))).Length==0&&!  tankActive[1])
+        if(tankArray[1].GetComponentsInChildren(typeof(UnityEngine.MeshCollider)).Length==0 && !tankActive[1])
         {
             tankArray[2].SetActive(true);
             tankActive[1] = true;
             tankActive[2] = false;
         }
 
-        if(((System.Array)tankArray[2].GetComponentsInChildren(typeof(UnityEngine.MeshCollider))).Length==0&&!  tankActive[2])
+        if(tankArray[2].GetComponentsInChildren(typeof(UnityEngine.MeshCollider)).Length==0 && !tankActive[2])
         {
             tankArray[3].SetActive(true);
             tankActive[2] = true;
             tankActive[3] = false;
         }
 
-        if(((System.Array)tankArray[3].GetComponentsInChildren(typeof(UnityEngine.MeshCollider))).Length==0&&!  tankActive[3])
+        if(tankArray[3].GetComponentsInChildren(typeof(UnityEngine.MeshCollider)).Length==0 && !tankActive[3])
         {
             tankArray[4].SetActive(true);
             tankActive[3] = true;
