@@ -9,10 +9,10 @@ public class call_unity : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-        StartCoroutine(Example());
+        StartCoroutine(ShowUnityAdsLater());
     }
 
-    IEnumerator Example()
+    IEnumerator ShowUnityAdsLater()
     {
         //gives time for libraries to load
         yield return new WaitForSeconds(3);
